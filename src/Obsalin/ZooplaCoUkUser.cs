@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using Obsalin.Shared;
-using Z.ExtensionMethods;
 
 namespace Obsalin{
 	public class ZooplaCoUkUser{
