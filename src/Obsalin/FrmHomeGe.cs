@@ -97,10 +97,12 @@ namespace Obsalin
 				foreach (var target in Session.Targets)
 				{
 					int added = 0;
+					// The target goes on until the limit's leads are added from it or the window is closed.
+					bool Going() => added < Session.TargetLimit && !IsDisposed;
 					var url = new Uri(target.Url);
 					Session.Page = 1;
 					Wait(Session.Cfg.IntervalListMin, Session.Cfg.IntervalListMax);
-					while (url != null && added < Session.TargetLimit && !IsDisposed)
+					while (url != null && Going())
 					{
 						Session.LastProcess = url.ToString();
 						Follow();
@@ -109,7 +111,7 @@ namespace Obsalin
 							break;
 						foreach (var link in page["data"])
 						{
-							if (added >= Session.TargetLimit || IsDisposed)
+							if (!Going())
 								break;
 							Wait(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax);
 							var user = Download<ZooplaCoUkUser>(new Uri(url, (string)link));
@@ -119,7 +121,7 @@ namespace Obsalin
 						}
 						var next = (string)page["next"];
 						url = next == null ? null : new Uri(url, next);
-						if (url != null && added < Session.TargetLimit && !IsDisposed)
+						if (url != null && Going())
 						{
 							Wait(Session.Cfg.IntervalNextPageMin, Session.Cfg.IntervalNextPageMax);
 							Session.Page++;
