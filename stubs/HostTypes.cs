@@ -67,7 +67,7 @@ namespace Obsalin
 
         public string Options = "Options", Filters = "Filters", Login = "Login", Username = "Username",
             Password = "Password", IsSaveOnlyHasPhone = "Save only leads with a phone", Interval = "Interval",
-            GetDetail = "Get detail", NextPage = "Next page", Seconds = "seconds",
+            GetList = "Get list", GetDetail = "Get detail", NextPage = "Next page", Seconds = "seconds",
             FilterBlockedUrls = "Blocked URLs", ResetDefault = "Reset to default",
             PhoneInitial = "Phone initials, comma separated", Targets = "Targets, one list page URL a line",
             TargetLimit = "Leads per target", Name = "Name", Phone = "Phone", Insert = "Insert",

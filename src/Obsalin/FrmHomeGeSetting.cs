@@ -130,7 +130,7 @@ namespace Obsalin
 			LblOptions.Text = LT.Options;
 			IsSaveOnlyHasPhone.Text = LT.IsSaveOnlyHasPhone;
 			LblInterval.Text = LT.Interval;
-			LblIntervalList.Text = LT.GetDetail;
+			LblIntervalList.Text = LT.GetList;
 			LblIntervalNextPage.Text = LT.NextPage;
 			LblIntervalDetail.Text = LT.GetDetail;
 			LblSecond1.Text = LT.Seconds;
