@@ -62,7 +62,7 @@ namespace Obsalin
 			// FrmHomeGeSetting
 			this.ClientSize = new Size(450, 530);
 			this.Controls.Add(this.Tab1);
-			this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+			this.Load += new System.EventHandler(this.FrmHomeGeSetting_Load);
 			this.PhoneFormat.SelectedIndexChanged += new System.EventHandler(this.PhoneFormat_SelectedIndexChanged);
 			this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);
 			this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);

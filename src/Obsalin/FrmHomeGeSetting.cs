@@ -69,7 +69,7 @@ namespace Obsalin
 				SetFilterPhoneInitial();
 		}
 
-		private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+		private void FrmHomeGeSetting_Load(object sender, EventArgs e)
 		{
 			SetCfg(Session.Cfg);
 			SdhInit = true;
